@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Microsoft.WindowsMobile.Status;
 using Microsoft.Win32;
 
 namespace wp7s

@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using System.Text;
-using Microsoft.WindowsMobile.PocketOutlook;
-using Microsoft.WindowsMobile.PocketOutlook.MessageInterception;
 using System.Net;
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.Serialization.Json;
-using Facebook;
-using Microsoft.WindowsMobile.Status;
 
 namespace wp7s {
     /// <summary>
