@@ -123,7 +123,9 @@ namespace wp7s
             try
             {
                 PictureBox s = (PictureBox)sender;
-                using (Graphics g = s.CreateGraphics())
+                // The tile is double-buffered: e.Graphics draws into the buffer that is shown, which
+                // covers whatever CreateGraphics drew.
+                Graphics g = e.Graphics;
                 {
                     if (isEditMode == true)
                     {
