@@ -106,6 +106,7 @@ namespace wp7s {
                 count -= toRead;
                 reads += toRead;
             }
+            resp.Close();
 
             FileStream fs = new FileStream(dlfile, FileMode.Create);
             fs.Write(arry, 0, reads);
@@ -133,6 +134,7 @@ namespace wp7s {
                 count -= toRead;
                 reads += toRead;
             }
+            resp.Close();
             return System.Text.Encoding.ASCII.GetString(arry, 0, reads);
         }
 

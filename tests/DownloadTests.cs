@@ -3,30 +3,34 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace wp7s.Tests
 {
     public class DownloadTests
     {
-        // Answers one request on 127.0.0.1 with body and gives back its URL.
-        static string Serve(byte[] body)
+        // Answers requests on 127.0.0.1, one for each body in turn, and gives back its URL.
+        static string Serve(params byte[][] bodies)
         {
             TcpListener server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
-            server.BeginAcceptTcpClient(ar =>
+            Task.Run(() =>
             {
-                using (TcpClient client = server.EndAcceptTcpClient(ar))
-                using (NetworkStream stream = client.GetStream())
+                foreach (byte[] body in bodies)
                 {
-                    StreamReader request = new StreamReader(stream, Encoding.ASCII);
-                    while (request.ReadLine() != "") { }
-                    byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
-                    stream.Write(head, 0, head.Length);
-                    stream.Write(body, 0, body.Length);
+                    using (TcpClient client = server.AcceptTcpClient())
+                    using (NetworkStream stream = client.GetStream())
+                    {
+                        StreamReader request = new StreamReader(stream, Encoding.ASCII);
+                        while (request.ReadLine() != "") { }
+                        byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
+                        stream.Write(head, 0, head.Length);
+                        stream.Write(body, 0, body.Length);
+                    }
                 }
                 server.Stop();
-            }, null);
+            });
             return "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/";
         }
 
@@ -55,6 +59,22 @@ namespace wp7s.Tests
                 Assert.Equal("hello", File.ReadAllText(file));
                 bing.downloadURLToFile(Serve(Body(1200000)), file);
                 Assert.Equal(1048577, new FileInfo(file).Length);
+            }
+            File.Delete(file);
+        }
+
+        // Each response is closed once read, so a third request to one server gets a connection.
+        [Fact]
+        public void ThreeDownloadsInARowFromOneServerEachGetTheirBody()
+        {
+            string file = Path.GetTempFileName();
+            string url = Serve(Encoding.ASCII.GetBytes("one"), Encoding.ASCII.GetBytes("two"), Encoding.ASCII.GetBytes("three"));
+            using (frmBing bing = new frmBing())
+            {
+                Assert.Equal("one", bing.downloadURL(url));
+                Assert.Equal("two", bing.downloadURL(url));
+                bing.downloadURLToFile(url, file);
+                Assert.Equal("three", File.ReadAllText(file));
             }
             File.Delete(file);
         }
