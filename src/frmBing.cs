@@ -97,20 +97,24 @@ namespace wp7s {
             int totalRead = 0;
             int reads = 0;
             int toRead = 0;
-            while (count > 0) {
-                toRead = stream.Read(arry, totalRead, count);
-                if (toRead == 0) {
-                    break;
+            try {
+                while (count > 0) {
+                    toRead = stream.Read(arry, totalRead, count);
+                    if (toRead == 0) {
+                        break;
+                    }
+                    totalRead += toRead;
+                    count -= toRead;
+                    reads += toRead;
                 }
-                totalRead += toRead;
-                count -= toRead;
-                reads += toRead;
             }
-            resp.Close();
+            finally {
+                resp.Close();
+            }
 
-            FileStream fs = new FileStream(dlfile, FileMode.Create);
-            fs.Write(arry, 0, reads);
-            fs.Close();
+            using (FileStream fs = new FileStream(dlfile, FileMode.Create)) {
+                fs.Write(arry, 0, reads);
+            }
         }
 
         public string downloadURL(string url) {
@@ -125,16 +129,20 @@ namespace wp7s {
             int totalRead = 0;
             int reads = 0;
             int toRead = 0;
-            while (count > 0) {
-                toRead = stream.Read(arry, totalRead, count);
-                if (toRead == 0) {
-                    break;
+            try {
+                while (count > 0) {
+                    toRead = stream.Read(arry, totalRead, count);
+                    if (toRead == 0) {
+                        break;
+                    }
+                    totalRead += toRead;
+                    count -= toRead;
+                    reads += toRead;
                 }
-                totalRead += toRead;
-                count -= toRead;
-                reads += toRead;
             }
-            resp.Close();
+            finally {
+                resp.Close();
+            }
             return System.Text.Encoding.ASCII.GetString(arry, 0, reads);
         }
 
@@ -182,7 +190,7 @@ namespace wp7s {
 
             // A delimiter at the very end adds a trailing empty string. For example,
             // explode("a,b,", ",") gives {"a", "b", ""}.
-            if (sum_d == sum_s && s.Substring(sL - dL, dL) == delimeter) {
+            if (sL - dL >= segmentBegin && sum_d == sum_s && s.Substring(sL - dL, dL) == delimeter) {
                 l.Add(s.Substring(segmentBegin, sL - dL - segmentBegin));
                 l.Add("");
             }
@@ -212,7 +220,7 @@ namespace wp7s {
             // ':', data[1] throws.
             var s = (PictureBox)sender;
             string[] data = s.Name.Split(":".ToCharArray());
-            if (MessageBox.Show("Call " + data[1] + "?") == DialogResult.Yes) {
+            if (MessageBox.Show("Call " + data[1] + "?", "", MessageBoxButtons.YesNo) == DialogResult.Yes) {
                 var phone = new Microsoft.WindowsMobile.Telephony.Phone();
                 phone.Talk(data[1]);
             }
@@ -309,9 +317,9 @@ namespace wp7s {
         }
 
         private void animInKeyboard_Tick(object sender, EventArgs e) {
-            // Moves up 26 px per tick until the bottom is within 80 px below the form. With Height
-            // 320: Bottom 501 → 475 → 449 → 423 → 397, four ticks, ending at Top 216.
-            if (keyboard.Bottom > this.Height + 80) {
+            // Moves up 26 px per tick until the bottom is inside the form. With Height 320: Bottom
+            // 501 → 475 → … → 345 → 319, seven ticks, ending at Top 138.
+            if (keyboard.Bottom > this.ClientSize.Height) {
                 keyboard.Top -= 26;
             }
             else {

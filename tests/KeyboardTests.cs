@@ -54,7 +54,8 @@ namespace wp7s.Tests
                 TextBox box = Ui.Find<TextBox>(bing, "textBox1");
                 Assert.Equal(bing.Height, keyboard.Top);
                 box.Focus();
-                Assert.True(Ui.Until(() => keyboard.Bottom <= bing.Height + 80));
+                // It slides in whole, so its bottom row (space, 123, comma, dot) shows.
+                Assert.True(Ui.Until(() => keyboard.Bottom <= bing.ClientSize.Height));
                 TypeWithEveryMode(bing, box);
                 // Mono 6.8 cannot hand a URL to the system to open (see README); the keyboard
                 // slides out before that call.
