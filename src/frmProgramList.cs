@@ -35,7 +35,7 @@ namespace wp7s
 
         private void frmProgramList_Load(object sender, EventArgs e)
         {
-            // The body runs only on the first call; later calls leave the tiles as they are.
+            // The body runs only on the first call; menuItem2_Click clears hasInit to load again.
             if (!hasInit)
             {
                 string content;
@@ -44,7 +44,7 @@ namespace wp7s
                     FileStream fs = new FileStream("\\wp7s_paths.txt", FileMode.Open);
                     byte[] b = new byte[fs.Length];
                     fs.Read(b, 0, Convert.ToInt32(fs.Length));
-                    content = System.Text.Encoding.ASCII.GetString(b, 0, Convert.ToInt32(fs.Length));
+                    content = System.Text.Encoding.UTF8.GetString(b, 0, Convert.ToInt32(fs.Length));
 
                     fs.Close();
                 }
@@ -62,12 +62,20 @@ namespace wp7s
                 string allToHide = content.Split(":".ToCharArray())[1];
                 string[] toHideSplit = allToHide.Split("{".ToCharArray());
 
-                // The trailing "{" leaves an empty last entry in toHide.
+                // The trailing "{" leaves an empty last entry, which toHide does not take.
+                toHide.Clear();
                 foreach (string toHideEntry in toHideSplit)
                 {
-                    toHide.Add(toHideEntry);
+                    if (toHideEntry != "")
+                        toHide.Add(toHideEntry);
+                }
+                foreach (PictureBox old in progs)
+                {
+                    old.Dispose();
                 }
                 progs.Clear();
+                progsExe.Clear();
+                progsName.Clear();
                 int counter = 0;
                 panel1MainLeft = panel1.Left;
                 try
@@ -126,16 +134,17 @@ namespace wp7s
                 // The tile is double-buffered: e.Graphics draws into the buffer that is shown, which
                 // covers whatever CreateGraphics drew.
                 Graphics g = e.Graphics;
+                using (Font font = new Font("Segoe UI", 13, FontStyle.Regular))
                 {
                     if (isEditMode == true)
                     {
                         // In edit mode names are drawn red with a leading "X"; drawing errors are
                         // swallowed.
-                        g.DrawString("X " + progsName[Convert.ToInt16(s.Name)], new Font("Segoe UI", 13, FontStyle.Regular), new SolidBrush(Color.Red), new RectangleF(0, 0, panel1.Width, 200));
+                        g.DrawString("X " + progsName[Convert.ToInt16(s.Name)], font, Brushes.Red, new RectangleF(0, 0, panel1.Width, 200));
                     }
                     else
                     {
-                        g.DrawString(progsName[Convert.ToInt16(s.Name)], new Font("Segoe UI", 13, FontStyle.Regular), new SolidBrush(Color.White), new RectangleF(0, 0, panel1.Width, 200));
+                        g.DrawString(progsName[Convert.ToInt16(s.Name)], font, Brushes.White, new RectangleF(0, 0, panel1.Width, 200));
                     }
                 }
             }
@@ -154,11 +163,10 @@ namespace wp7s
                 if (isEditMode == true)
                 {
                     // A hidden entry shows its name in parentheses while toHide keeps the bare
-                    // name, so brackets are stripped before Remove and added after Add.
-                    if (progsName[Convert.ToInt16(s.Name)].Contains("("))
+                    // name, so the added brackets are stripped before Remove and added after Add.
+                    if (progsName[Convert.ToInt16(s.Name)] == "(" + Path.GetFileName(progsExe[Convert.ToInt16(s.Name)]).Replace(".lnk", "") + ")")
                     {
-                        progsName[Convert.ToInt16(s.Name)] = progsName[Convert.ToInt16(s.Name)].Replace("(", "");
-                        progsName[Convert.ToInt16(s.Name)] = progsName[Convert.ToInt16(s.Name)].Replace(")", "");
+                        progsName[Convert.ToInt16(s.Name)] = progsName[Convert.ToInt16(s.Name)].Substring(1, progsName[Convert.ToInt16(s.Name)].Length - 2);
                         toHide.Remove(progsName[Convert.ToInt16(s.Name)]);
                         s.Refresh();
                     }
@@ -180,8 +188,9 @@ namespace wp7s
                     exeProcess.Start();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -281,6 +290,7 @@ namespace wp7s
             frs.ShowDialog();
 
 
+            hasInit = false;
             frmProgramList_Load(null, null);
         }
 
@@ -290,8 +300,7 @@ namespace wp7s
             {
                 //save
                 isEditMode = false;
-                // This is the format Load reads; the byte count equals the string length because
-                // ASCII uses one byte per character.
+                // This is the format Load reads, in UTF-8 so that any name comes back as it was.
                 string toSave = startPath + ":";
                 foreach (string hideMe in toHide)
                 {
@@ -299,7 +308,8 @@ namespace wp7s
                 }
 
                 FileStream fs = new FileStream("\\wp7s_paths.txt", FileMode.Create);
-                fs.Write(System.Text.Encoding.ASCII.GetBytes(toSave), 0, Convert.ToInt32(toSave.Length));
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(toSave);
+                fs.Write(bytes, 0, bytes.Length);
                 fs.Close();
                 MessageBox.Show("Data saved.");
                 this.Close();

@@ -24,9 +24,7 @@ namespace wp7s
         {
             foreach (string hidden in toHide)
             {
-                // The trailing "{" of the settings format leaves an empty entry.
-                if (hidden != "")
-                    listBox1.Items.Add(hidden);
+                listBox1.Items.Add(hidden);
             }
         }
 
@@ -66,7 +64,8 @@ namespace wp7s
             }
 
             FileStream fs = new FileStream("\\wp7s_paths.txt", FileMode.Create);
-            fs.Write(System.Text.Encoding.ASCII.GetBytes(toSave), 0, toSave.Length);
+            byte[] bytes = System.Text.Encoding.UTF8.GetBytes(toSave);
+            fs.Write(bytes, 0, bytes.Length);
             fs.Close();
             this.Close();
         }

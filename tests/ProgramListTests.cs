@@ -137,7 +137,7 @@ namespace wp7s.Tests
                 Assert.Equal("Data saved.", message());
                 Assert.True(list.IsDisposed);
             }
-            Assert.Equal(folder + ":{Hide{", File.ReadAllText(Ui.SettingsFile));
+            Assert.Equal(folder + ":Hide{", File.ReadAllText(Ui.SettingsFile));
             using (frmProgramList list = Open())
             {
                 Assert.Equal(new[] { "Keep" }, Names(list));
@@ -168,7 +168,7 @@ namespace wp7s.Tests
             }
             Assert.Equal(folder, path);
             Assert.Equal(new object[] { "Back", "Still" }, hidden);
-            Assert.Equal(other + ":Still{{", File.ReadAllText(Ui.SettingsFile));
+            Assert.Equal(other + ":Still{", File.ReadAllText(Ui.SettingsFile));
             using (frmProgramList list = Open())
             {
                 Assert.Equal(new[] { "Back", "New" }, Names(list).OrderBy(n => n));
