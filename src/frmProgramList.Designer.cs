@@ -20,11 +20,11 @@ namespace wp7s
             this.panel1 = new System.Windows.Forms.Panel();
             this.accelTimer = new System.Windows.Forms.Timer();
             this.animOut = new System.Windows.Forms.Timer();
-            this.timer1 = new System.Windows.Forms.Timer();
+            this.swipeTimer = new System.Windows.Forms.Timer();
             this.contextMenu1 = new System.Windows.Forms.ContextMenu();
-            this.menuItem1 = new System.Windows.Forms.MenuItem();
-            this.menuItem3 = new System.Windows.Forms.MenuItem();
-            this.menuItem2 = new System.Windows.Forms.MenuItem();
+            this.menuHideIcons = new System.Windows.Forms.MenuItem();
+            this.menuAdvanced = new System.Windows.Forms.MenuItem();
+            this.menuSetPath = new System.Windows.Forms.MenuItem();
             this.SuspendLayout();
             // 
             // pbArrow
@@ -58,32 +58,32 @@ namespace wp7s
             this.animOut.Interval = 10;
             this.animOut.Tick += new System.EventHandler(this.animOut_Tick);
             // 
-            // timer1
+            // swipeTimer
             // 
-            this.timer1.Enabled = true;
-            this.timer1.Interval = 600;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.swipeTimer.Enabled = true;
+            this.swipeTimer.Interval = 600;
+            this.swipeTimer.Tick += new System.EventHandler(this.swipeTimer_Tick);
             // 
             // contextMenu1
             // 
-            this.contextMenu1.MenuItems.Add(this.menuItem1);
-            this.contextMenu1.MenuItems.Add(this.menuItem3);
-            this.contextMenu1.MenuItems.Add(this.menuItem2);
+            this.contextMenu1.MenuItems.Add(this.menuHideIcons);
+            this.contextMenu1.MenuItems.Add(this.menuAdvanced);
+            this.contextMenu1.MenuItems.Add(this.menuSetPath);
             // 
-            // menuItem1
+            // menuHideIcons
             // 
-            this.menuItem1.Text = "Hide icons";
-            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
+            this.menuHideIcons.Text = "Hide icons";
+            this.menuHideIcons.Click += new System.EventHandler(this.menuHideIcons_Click);
             // 
-            // menuItem3
+            // menuAdvanced
             // 
-            this.menuItem3.Text = "Advanced";
-            this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
+            this.menuAdvanced.Text = "Advanced";
+            this.menuAdvanced.Click += new System.EventHandler(this.menuAdvanced_Click);
             // 
-            // menuItem2
+            // menuSetPath
             // 
-            this.menuItem2.Text = "Set path";
-            this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click);
+            this.menuSetPath.Text = "Set path";
+            this.menuSetPath.Click += new System.EventHandler(this.menuSetPath_Click);
             // 
             // frmProgramList
             // 
@@ -109,10 +109,10 @@ namespace wp7s
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Timer accelTimer;
         private System.Windows.Forms.Timer animOut;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer swipeTimer;
         private System.Windows.Forms.ContextMenu contextMenu1;
-        private System.Windows.Forms.MenuItem menuItem1;
-        private System.Windows.Forms.MenuItem menuItem2;
-        private System.Windows.Forms.MenuItem menuItem3;
+        private System.Windows.Forms.MenuItem menuHideIcons;
+        private System.Windows.Forms.MenuItem menuSetPath;
+        private System.Windows.Forms.MenuItem menuAdvanced;
     }
 }

@@ -35,7 +35,7 @@ namespace wp7s
 
         private void frmProgramList_Load(object sender, EventArgs e)
         {
-            // The body runs only on the first call; menuItem2_Click clears hasInit to load again.
+            // The body runs only on the first call; menuSetPath_Click clears hasInit to load again.
             if (!hasInit)
             {
                 string content;
@@ -56,7 +56,7 @@ namespace wp7s
                 }
                 
                 // The settings format is "<folder>:<name>{<name>{", the same string
-                // menuItem1_Click writes.
+                // menuHideIcons_Click writes.
                 startPath = content.Split(":".ToCharArray())[0];
 
                 string allToHide = content.Split(":".ToCharArray())[1];
@@ -102,8 +102,8 @@ namespace wp7s
 
                                 progs[counter].Height = 80;
                                 progs[counter].BackColor = Color.FromArgb(53, 53, 53);
-                                progs[counter].Paint += new PaintEventHandler(frmProgramList_Paint);
-                                progs[counter].Click += new EventHandler(frmProgramList_Click);
+                                progs[counter].Paint += new PaintEventHandler(tile_Paint);
+                                progs[counter].Click += new EventHandler(tile_Click);
                                 progs[counter].MouseMove += new MouseEventHandler(frmProgramList_MouseMove);
 
                                 progsExe.Add(fi.FullName);
@@ -126,7 +126,7 @@ namespace wp7s
             hasInit = true;
         }
 
-        private void frmProgramList_Paint(object sender, PaintEventArgs e)
+        private void tile_Paint(object sender, PaintEventArgs e)
         {
             try
             {
@@ -155,7 +155,7 @@ namespace wp7s
 
         }
 
-        private void frmProgramList_Click(object sender, EventArgs e)
+        private void tile_Click(object sender, EventArgs e)
         {
             try
             {
@@ -242,8 +242,8 @@ namespace wp7s
                     accel += 0.25;
                 }
             }
-            // Rightward moves of over 10 pixels are counted; five of them before timer1 clears the
-            // count (every 600 ms) start the close animation.
+            // Rightward moves of over 10 pixels are counted; five of them before swipeTimer clears
+            // the count (every 600 ms) start the close animation.
             if (e.X - 10 > lastX)
             {
                 curStep++;
@@ -276,12 +276,12 @@ namespace wp7s
 
         }
 
-        private void timer1_Tick(object sender, EventArgs e)
+        private void swipeTimer_Tick(object sender, EventArgs e)
         {
             curStep = 0;
         }
 
-        private void menuItem2_Click(object sender, EventArgs e)
+        private void menuSetPath_Click(object sender, EventArgs e)
         {
             frmProgramsSettings frs = new frmProgramsSettings();
             frs.textBox1.Text = startPath;
@@ -294,7 +294,7 @@ namespace wp7s
             frmProgramList_Load(null, null);
         }
 
-        private void menuItem1_Click(object sender, EventArgs e)
+        private void menuHideIcons_Click(object sender, EventArgs e)
         {
             if (isEditMode == true)
             {
@@ -322,9 +322,9 @@ namespace wp7s
             }
         }
 
-        private void menuItem3_Click(object sender, EventArgs e)
+        private void menuAdvanced_Click(object sender, EventArgs e)
         {
-            menuItem2_Click(sender, e);
+            menuSetPath_Click(sender, e);
         }
 
         private void panel1_GotFocus(object sender, EventArgs e)
