@@ -29,8 +29,8 @@ namespace wp7s
             this.lblHidden = new System.Windows.Forms.Label();
             this.listBox1 = new System.Windows.Forms.ListBox();
             this.btnShow = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnOkay = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
             //
             // lblPath
@@ -84,29 +84,29 @@ namespace wp7s
             this.btnShow.Text = "Show again";
             this.btnShow.Click += new System.EventHandler(this.btnShow_Click);
             //
-            // button1
+            // btnOkay
             //
-            this.button1.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
-            this.button1.BackColor = Color.FromArgb(53,53,53);
-            this.button1.ForeColor = Color.White;
-            this.button1.Location = new Point(25, 280);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(91, 25);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Okay";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnOkay.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
+            this.btnOkay.BackColor = Color.FromArgb(53,53,53);
+            this.btnOkay.ForeColor = Color.White;
+            this.btnOkay.Location = new Point(25, 280);
+            this.btnOkay.Name = "btnOkay";
+            this.btnOkay.Size = new System.Drawing.Size(91, 25);
+            this.btnOkay.TabIndex = 1;
+            this.btnOkay.Text = "Okay";
+            this.btnOkay.Click += new System.EventHandler(this.btnOkay_Click);
             //
-            // button2
+            // btnCancel
             //
-            this.button2.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
-            this.button2.BackColor = Color.FromArgb(53,53,53);
-            this.button2.ForeColor = Color.White;
-            this.button2.Location = new Point(122, 280);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(93, 25);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "Cancel";
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnCancel.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
+            this.btnCancel.BackColor = Color.FromArgb(53,53,53);
+            this.btnCancel.ForeColor = Color.White;
+            this.btnCancel.Location = new Point(122, 280);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(93, 25);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             //
             // frmProgramsSettings
             //
@@ -119,8 +119,8 @@ namespace wp7s
             this.Controls.Add(this.lblHidden);
             this.Controls.Add(this.listBox1);
             this.Controls.Add(this.btnShow);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnOkay);
+            this.Controls.Add(this.btnCancel);
             this.Location = new System.Drawing.Point(0, 0);
             this.Name = "frmProgramsSettings";
             this.Text = "frmProgramsSettings";
@@ -136,7 +136,7 @@ namespace wp7s
         private System.Windows.Forms.Label lblHidden;
         private System.Windows.Forms.ListBox listBox1;
         private System.Windows.Forms.Button btnShow;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnOkay;
+        private System.Windows.Forms.Button btnCancel;
     }
 }

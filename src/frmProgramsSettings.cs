@@ -49,12 +49,12 @@ namespace wp7s
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOkay_Click(object sender, EventArgs e)
         {
             // The format frmProgramList_Load reads: "<folder>:<name>{<name>{".
             string toSave = textBox1.Text + ":";

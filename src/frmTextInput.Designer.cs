@@ -25,8 +25,8 @@ namespace wp7s
         private void InitializeComponent()
         {
             this.lblPrompt = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnOkay = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.textbox1 = new System.Windows.Forms.TextBox();
             this.keyboard = new System.Windows.Forms.Panel();
             this.pBtn = new System.Windows.Forms.Button();
@@ -76,29 +76,29 @@ namespace wp7s
             this.lblPrompt.Size = new System.Drawing.Size(237, 35);
             this.lblPrompt.Text = "Blank input prompt";
             //
-            // button1
+            // btnOkay
             //
-            this.button1.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
-            this.button1.BackColor = Color.FromArgb(53,53,53);
-            this.button1.ForeColor = Color.White;
-            this.button1.Location = new Point(25,106);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(91,25);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Okay";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnOkay.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
+            this.btnOkay.BackColor = Color.FromArgb(53,53,53);
+            this.btnOkay.ForeColor = Color.White;
+            this.btnOkay.Location = new Point(25,106);
+            this.btnOkay.Name = "btnOkay";
+            this.btnOkay.Size = new System.Drawing.Size(91,25);
+            this.btnOkay.TabIndex = 1;
+            this.btnOkay.Text = "Okay";
+            this.btnOkay.Click += new System.EventHandler(this.btnOkay_Click);
             //
-            // button2
+            // btnCancel
             //
-            this.button2.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
-            this.button2.BackColor = Color.FromArgb(53,53,53);
-            this.button2.ForeColor = Color.White;
-            this.button2.Location = new Point(122,106);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(93,25);
-            this.button2.TabIndex = 1;
-            this.button2.Text = "Cancel";
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnCancel.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right;
+            this.btnCancel.BackColor = Color.FromArgb(53,53,53);
+            this.btnCancel.ForeColor = Color.White;
+            this.btnCancel.Location = new Point(122,106);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(93,25);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             //
             // textbox1
             //
@@ -566,8 +566,8 @@ namespace wp7s
             this.ClientSize = new System.Drawing.Size(240, 320);
             this.Controls.Add(this.keyboard);
             this.Controls.Add(this.textbox1);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOkay);
             this.Controls.Add(this.lblPrompt);
             this.Location = new System.Drawing.Point(0, 0);
             this.Name = "frmTextInput";
@@ -581,7 +581,7 @@ namespace wp7s
         #endregion
 
         public System.Windows.Forms.Label lblPrompt;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Panel keyboard;
         private System.Windows.Forms.Button pBtn;
         private System.Windows.Forms.Button oBtn;
@@ -618,6 +618,6 @@ namespace wp7s
         private System.Windows.Forms.Button aBtn;
         private System.Windows.Forms.Button qBtn;
         public System.Windows.Forms.TextBox textbox1;
-        public System.Windows.Forms.Button button1;
+        public System.Windows.Forms.Button btnOkay;
     }
 }

@@ -89,13 +89,13 @@ namespace wp7s
 
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOkay_Click(object sender, EventArgs e)
         {
             // Set before Close so the caller gets OK.
             this.DialogResult = DialogResult.OK;

@@ -32,14 +32,14 @@ namespace wp7s.Tests
                 {
                     TypeWithEveryMode(f, f.textbox1);
                     typed = f.textbox1.Text;
-                    f.button1.PerformClick();
+                    f.btnOkay.PerformClick();
                 });
                 Assert.Equal(DialogResult.OK, input.ShowDialog());
             }
             Assert.Equal("qWe40t ", typed);
             using (frmTextInput input = new frmTextInput())
             {
-                Ui.WhenOpen<frmTextInput>(f => Keys(f, "button2"));
+                Ui.WhenOpen<frmTextInput>(f => Keys(f, "btnCancel"));
                 Assert.Equal(DialogResult.Cancel, input.ShowDialog());
             }
         }

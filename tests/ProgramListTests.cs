@@ -162,7 +162,7 @@ namespace wp7s.Tests
                     box.SelectedItem = "Back";
                     Ui.Find<Button>(s, "btnShow").PerformClick();
                     s.textBox1.Text = other;
-                    Ui.Find<Button>(s, "button1").PerformClick();
+                    Ui.Find<Button>(s, "btnOkay").PerformClick();
                 });
                 Menu(list, "Set path").PerformClick();
             }
@@ -188,11 +188,11 @@ namespace wp7s.Tests
                         prompt = t.lblPrompt.Text;
                         given = t.textbox1.Text;
                         t.textbox1.Text = "/elsewhere";
-                        t.button1.PerformClick();
+                        t.btnOkay.PerformClick();
                     });
                     Ui.Tap(s.textBox1);
                     typed = s.textBox1.Text;
-                    Ui.Find<Button>(s, "button2").PerformClick();
+                    Ui.Find<Button>(s, "btnCancel").PerformClick();
                 });
                 Menu(list, "Advanced").PerformClick();
             }
