@@ -16,7 +16,7 @@ namespace wp7s {
     public class frmBing : System.Windows.Forms.Form {
         private System.Windows.Forms.PictureBox pictureBox1;
         private TextBox textBox1;
-        private Button button1;
+        private Button btnSearch;
         private Timer animInKeyboard;
         private Timer animOutKeyboard;
         private Panel keyboard;
@@ -201,7 +201,7 @@ namespace wp7s {
             return l.ToArray();
         }
 
-        private void button1_Click_1(object sender, EventArgs e) {
+        private void btnSearch_Click(object sender, EventArgs e) {
             animOutKeyboard.Enabled = true;
 
             var p = new Process();
@@ -363,7 +363,7 @@ namespace wp7s {
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBing));
             this.textBox1 = new TextBox();
-            this.button1 = new Button();
+            this.btnSearch = new Button();
             this.animInKeyboard = new Timer();
             this.animOutKeyboard = new Timer();
             this.keyboard = new Panel();
@@ -418,17 +418,17 @@ namespace wp7s {
             this.textBox1.GotFocus += new EventHandler(this.textBox1_GotFocus);
             this.textBox1.LostFocus += new EventHandler(this.textBox1_LostFocus);
             // 
-            // button1
+            // btnSearch
             // 
-            this.button1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.button1.BackColor = Color.FromArgb(64, 64, 64);
-            this.button1.ForeColor = Color.White;
-            this.button1.Location = new Point(196, 4);
-            this.button1.Name = "button1";
-            this.button1.Size = new Size(45, 20);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "Search";
-            this.button1.Click += new EventHandler(this.button1_Click_1);
+            this.btnSearch.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.btnSearch.BackColor = Color.FromArgb(64, 64, 64);
+            this.btnSearch.ForeColor = Color.White;
+            this.btnSearch.Location = new Point(196, 4);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new Size(45, 20);
+            this.btnSearch.TabIndex = 4;
+            this.btnSearch.Text = "Search";
+            this.btnSearch.Click += new EventHandler(this.btnSearch_Click);
             // 
             // animInKeyboard
             // 
@@ -926,7 +926,7 @@ namespace wp7s {
             this.Controls.Add(this.keyboard);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.textBox1);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnSearch);
             this.Controls.Add(this.pbBg);
             this.Location = new Point(0, 0);
             this.Name = "frmBing";

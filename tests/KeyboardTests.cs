@@ -59,7 +59,7 @@ namespace wp7s.Tests
                 TypeWithEveryMode(bing, box);
                 // Mono 6.8 cannot hand a URL to the system to open (see README); the keyboard
                 // slides out before that call.
-                Exception e = Record.Exception(() => Keys(bing, "button1"));
+                Exception e = Record.Exception(() => Keys(bing, "btnSearch"));
                 Assert.True(e == null || e is Win32Exception);
                 Assert.True(Ui.Until(() => keyboard.Top >= bing.Height));
                 Ui.Tap(Ui.Find<PictureBox>(bing, "backBtn"));
