@@ -95,17 +95,15 @@ namespace wp7s {
             Byte[] arry = new Byte[1048576 + 1];
             int count = arry.Length;
             int totalRead = 0;
-            int reads = 0;
-            int toRead = 0;
+            int bytesRead = 0;
             try {
                 while (count > 0) {
-                    toRead = stream.Read(arry, totalRead, count);
-                    if (toRead == 0) {
+                    bytesRead = stream.Read(arry, totalRead, count);
+                    if (bytesRead == 0) {
                         break;
                     }
-                    totalRead += toRead;
-                    count -= toRead;
-                    reads += toRead;
+                    totalRead += bytesRead;
+                    count -= bytesRead;
                 }
             }
             finally {
@@ -113,7 +111,7 @@ namespace wp7s {
             }
 
             using (FileStream fs = new FileStream(dlfile, FileMode.Create)) {
-                fs.Write(arry, 0, reads);
+                fs.Write(arry, 0, totalRead);
             }
         }
 
@@ -127,23 +125,21 @@ namespace wp7s {
             Byte[] arry = new Byte[102400];
             int count = arry.Length;
             int totalRead = 0;
-            int reads = 0;
-            int toRead = 0;
+            int bytesRead = 0;
             try {
                 while (count > 0) {
-                    toRead = stream.Read(arry, totalRead, count);
-                    if (toRead == 0) {
+                    bytesRead = stream.Read(arry, totalRead, count);
+                    if (bytesRead == 0) {
                         break;
                     }
-                    totalRead += toRead;
-                    count -= toRead;
-                    reads += toRead;
+                    totalRead += bytesRead;
+                    count -= bytesRead;
                 }
             }
             finally {
                 resp.Close();
             }
-            return System.Text.Encoding.ASCII.GetString(arry, 0, reads);
+            return System.Text.Encoding.ASCII.GetString(arry, 0, totalRead);
         }
 
         private string[] explode(string s, string delimeter) {
