@@ -164,8 +164,8 @@ namespace wp7s {
             // Rolling sum of char codes over a window of dL chars. Substring is compared only when
             // the sums match, so most positions cost one addition.
             for (int i = 0; i < dL; i++) {
-                sum_d += (int)d[i];
-                sum_s += (int)ss[i];
+                sum_d += d[i];
+                sum_s += ss[i];
             }
 
             int segmentBegin = 0;
@@ -181,7 +181,7 @@ namespace wp7s {
                         segmentBegin = i + dL;
                     }
                 }
-                sum_s += (int)ss[i + dL] - (int)ss[i];
+                sum_s += ss[i + dL] - ss[i];
             }
 
             // A delimiter at the very end adds a trailing empty string. For example,
