@@ -96,7 +96,7 @@ namespace wp7s
                                 progs[counter].Visible = true;
                                 // Tiles stack 80 pixels apart below a 64-pixel top margin, so the
                                 // third tile (counter 2) sits at 224.
-                                progs[counter].Top = counter * 80 + 16 * 4;
+                                progs[counter].Top = counter * 80 + 64;
                                 progs[counter].Width = panel1.Width;
                                 progs[counter].Left = 0;
 
@@ -108,7 +108,7 @@ namespace wp7s
 
                                 progsExe.Add(fi.FullName);
                                 progsName.Add(fi.Name.Replace(".lnk", ""));
-                                panel1.Height = counter * 100 + 70 + 16 * 4;
+                                panel1.Height = counter * 100 + 70 + 64;
 
                                 counter++;
                             }
@@ -261,7 +261,7 @@ namespace wp7s
         {
             // The step grows with the panel's right edge: Left 51 and width 186 give 4 + 237/15 =
             // 19 pixels per tick.
-            panel1.Left += 16 / 4 + (panel1.Right / 15);
+            panel1.Left += 4 + (panel1.Right / 15);
             if (panel1.Left > this.Width)
             {
                 animOut.Enabled = false;
